@@ -20,5 +20,7 @@ test:
 	$(call stand-ins,$(TESTS))
 	xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Lid57x_toolbox.Tests --no-build
 
+# Serves the update stand-in on this machine while the toolbox runs.
 run: build
-	mono $(APP)/Lid57x_toolbox.exe
+	python3 -m http.server 8057 --bind 127.0.0.1 --directory stubs/update & server=$$!; \
+	mono $(APP)/Lid57x_toolbox.exe; kill $$server

@@ -173,6 +173,7 @@ namespace Lid57x_toolbox
             this.btnCheckUpdates.Size = new System.Drawing.Size(56, 56);
             this.btnCheckUpdates.TabIndex = 7;
             this.btnCheckUpdates.UseVisualStyleBackColor = true;
+            this.btnCheckUpdates.Click += new System.EventHandler(this.btnCheckUpdates_Click);
             this.btnCheckUpdates.MouseEnter += new System.EventHandler(this.control_MouseEnter);
             this.btnCheckUpdates.MouseLeave += new System.EventHandler(this.control_MouseLeave);
             // 
@@ -185,6 +186,7 @@ namespace Lid57x_toolbox
             this.chkAutoUpdate.TabIndex = 8;
             this.chkAutoUpdate.Text = "Check for updates automatically";
             this.chkAutoUpdate.UseVisualStyleBackColor = true;
+            this.chkAutoUpdate.CheckedChanged += new System.EventHandler(this.chkAutoUpdate_CheckedChanged);
             this.chkAutoUpdate.MouseEnter += new System.EventHandler(this.control_MouseEnter);
             this.chkAutoUpdate.MouseLeave += new System.EventHandler(this.control_MouseLeave);
             // 
@@ -221,6 +223,7 @@ namespace Lid57x_toolbox
             this.Name = "Toolbox";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Toolbox";
+            this.Shown += new System.EventHandler(this.Toolbox_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.picLogo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picDutch)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picEnglish)).EndInit();

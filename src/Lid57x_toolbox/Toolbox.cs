@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Net;
 using System.Threading;
 using System.Windows.Forms;
+using Lid57x_toolbox.Properties;
 using Lid57x_toolbox.Resources;
 
 namespace Lid57x_toolbox
@@ -43,7 +45,73 @@ namespace Lid57x_toolbox
 
             controller.ToolOpened += controller_ToolOpened;
             controller.ToolClosed += controller_ToolClosed;
+            chkAutoUpdate.Checked = UserSettings.AutomaticallyUpdateCheck;
             ShowIdleDescription();
+        }
+
+        /// <summary>
+        /// The user's update state, created when it is first needed and kept by Settings.Save.
+        /// </summary>
+        private static AppSettings UserSettings
+        {
+            get
+            {
+                if (Settings.Default.AppSettings == null)
+                {
+                    Settings.Default.AppSettings = new AppSettings();
+                }
+                return Settings.Default.AppSettings;
+            }
+        }
+
+        /// <summary>
+        /// Compares the installed reader library with the newest version published at the update
+        /// address, and records the time of a check that succeeds.
+        /// </summary>
+        /// <param name="message">What to tell the user.</param>
+        /// <returns>Whether a newer version is available.</returns>
+        internal static bool CheckForUpdates(out string message)
+        {
+            try
+            {
+                var installed = new Version(VersionChecker.GetReaderVersion());
+                Version newest;
+                using (var client = new WebClient())
+                {
+                    newest = new Version(client.DownloadString(Settings.Default.UpdateUrl).Trim());
+                }
+                UserSettings.LastUpdateCheck = DateTime.Now;
+                Settings.Default.Save();
+
+                var newer = newest > installed;
+                message = string.Format(newer ? MyStrings.Instance.MsgUpdateAvailable : MyStrings.Instance.MsgUpdateCurrent, installed, newest);
+                return newer;
+            }
+            catch (Exception ex)
+            {
+                message = string.Format(MyStrings.Instance.MsgUpdateFailed, ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The automatic check runs at start at most once a day.
+        /// </summary>
+        internal static bool UpdateCheckDue(AppSettings settings)
+        {
+            return settings.AutomaticallyUpdateCheck && settings.LastUpdateCheck.Date < DateTime.Today;
+        }
+
+        /// <summary>
+        /// The automatic check speaks only when a newer version is available.
+        /// </summary>
+        private void Toolbox_Shown(object sender, EventArgs e)
+        {
+            string message;
+            if (UpdateCheckDue(UserSettings) && CheckForUpdates(out message))
+            {
+                MessageBox.Show(this, message, Text);
+            }
         }
 
         /// <summary>
@@ -97,6 +165,19 @@ namespace Lid57x_toolbox
         {
             toolRunning = false;
             ShowIdleDescription();
+        }
+
+        private void btnCheckUpdates_Click(object sender, EventArgs e)
+        {
+            string message;
+            CheckForUpdates(out message);
+            MessageBox.Show(this, message, Text);
+        }
+
+        private void chkAutoUpdate_CheckedChanged(object sender, EventArgs e)
+        {
+            UserSettings.AutomaticallyUpdateCheck = chkAutoUpdate.Checked;
+            Settings.Default.Save();
         }
 
         private void picDutch_Click(object sender, EventArgs e)

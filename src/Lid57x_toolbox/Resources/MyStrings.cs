@@ -33,6 +33,9 @@ namespace Lid57x_toolbox.Resources
         const string Key_DescSoft57xNet = "desc_soft57x_net";
         const string Key_DescWizSettings = "desc_wizsettings";
         const string Key_DescBootloader = "desc_bootloader";
+        const string Key_MsgUpdateAvailable = "msg_update_available";
+        const string Key_MsgUpdateCurrent = "msg_update_current";
+        const string Key_MsgUpdateFailed = "msg_update_failed";
 
         /// <summary>
         /// Private, so all access goes through Instance.
@@ -137,6 +140,27 @@ namespace Lid57x_toolbox.Resources
         public string DescBootloader
         {
             get { return base.Get(Key_DescBootloader); }
+        }
+        /// <summary>
+        /// Gets the update-available message from language file.
+        /// </summary>
+        public string MsgUpdateAvailable
+        {
+            get { return base.Get(Key_MsgUpdateAvailable); }
+        }
+        /// <summary>
+        /// Gets the library-is-current message from language file.
+        /// </summary>
+        public string MsgUpdateCurrent
+        {
+            get { return base.Get(Key_MsgUpdateCurrent); }
+        }
+        /// <summary>
+        /// Gets the update-check-failed message from language file.
+        /// </summary>
+        public string MsgUpdateFailed
+        {
+            get { return base.Get(Key_MsgUpdateFailed); }
         }
 
         #endregion

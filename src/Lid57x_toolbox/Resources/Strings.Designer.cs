@@ -136,5 +136,32 @@ namespace Lid57x_toolbox.Resources {
                 return ResourceManager.GetString("desc_wizsettings", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string msg_update_available {
+            get {
+                return ResourceManager.GetString("msg_update_available", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string msg_update_current {
+            get {
+                return ResourceManager.GetString("msg_update_current", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string msg_update_failed {
+            get {
+                return ResourceManager.GetString("msg_update_failed", resourceCulture);
+            }
+        }
     }
 }
