@@ -52,7 +52,7 @@ namespace Lid57x_toolbox
         /// <summary>
         /// The user's update state, created when it is first needed and kept by Settings.Save.
         /// </summary>
-        private static AppSettings UserSettings
+        internal static AppSettings UserSettings
         {
             get
             {

@@ -20,23 +20,17 @@ namespace Lid57x_toolbox.Tests
             Settings.Default["UpdateUrl"] = new Uri(path).AbsoluteUri;
         }
 
-        private static AppSettings UserSettings()
-        {
-            Settings.Default.AppSettings = Settings.Default.AppSettings ?? new AppSettings();
-            return Settings.Default.AppSettings;
-        }
-
         [Fact]
         public void NewerPublishedVersionIsReportedAndTheCheckRecorded()
         {
             var newest = new Version(Installed.Major, Installed.Minor + 1, 0);
             Publish(newest.ToString());
-            UserSettings().LastUpdateCheck = DateTime.MinValue;
+            Toolbox.UserSettings.LastUpdateCheck = DateTime.MinValue;
 
             string message;
             Assert.True(Toolbox.CheckForUpdates(out message));
             Assert.Equal(string.Format(MyStrings.Instance.MsgUpdateAvailable, Installed, newest), message);
-            Assert.True(UserSettings().LastUpdateCheck > DateTime.Now.AddMinutes(-1));
+            Assert.True(Toolbox.UserSettings.LastUpdateCheck > DateTime.Now.AddMinutes(-1));
         }
 
         [Fact]
@@ -54,12 +48,12 @@ namespace Lid57x_toolbox.Tests
         {
             Settings.Default["UpdateUrl"] = new Uri(Path.Combine(Path.GetTempPath(), "missing", "version.txt")).AbsoluteUri;
             var lastCheck = DateTime.Today.AddDays(-3);
-            UserSettings().LastUpdateCheck = lastCheck;
+            Toolbox.UserSettings.LastUpdateCheck = lastCheck;
 
             string message;
             Assert.False(Toolbox.CheckForUpdates(out message));
             Assert.StartsWith(string.Format(MyStrings.Instance.MsgUpdateFailed, ""), message);
-            Assert.Equal(lastCheck, UserSettings().LastUpdateCheck);
+            Assert.Equal(lastCheck, Toolbox.UserSettings.LastUpdateCheck);
         }
 
         [Fact]
