@@ -29,7 +29,7 @@ namespace Lid57x_toolbox
 
             worker.DoWork += (s, e) =>
                 {
-                    var process = new Process  
+                    using (var process = new Process  
                     {  
                         StartInfo =   
                         {   
@@ -40,15 +40,17 @@ namespace Lid57x_toolbox
                             CreateNoWindow = false,  
                             FileName = tool.Filename
                         }  
-                    };
-                    process.Start();
+                    })
+                    {
+                        process.Start();
 
-                    // Raised on the worker thread, so handlers that touch controls have to marshal
-                    // to the UI thread.
-                    if (ToolOpened != null)
-                        ToolOpened(this, new ToolEventArgs(tool));
+                        // Raised on the worker thread, so handlers that touch controls have to marshal
+                        // to the UI thread.
+                        if (ToolOpened != null)
+                            ToolOpened(this, new ToolEventArgs(tool));
 
-                    process.WaitForExit();
+                        process.WaitForExit();
+                    }
                 }; 
                 // Runs on the thread that called RunWorkerAsync when that thread has a UI context.
                 // It is raised even when Start threw.
