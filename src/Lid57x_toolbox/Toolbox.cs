@@ -165,6 +165,10 @@ namespace Lid57x_toolbox
         {
             toolRunning = false;
             ShowIdleDescription();
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Tool.ToolName + ": " + e.Error.Message, Text);
+            }
         }
 
         private void btnCheckUpdates_Click(object sender, EventArgs e)

@@ -8,6 +8,11 @@ namespace Lid57x_toolbox
     {
         public Tool Tool { get; set; }
 
+        /// <summary>
+        /// Why the tool could not be started or waited for; null when it ran and ended.
+        /// </summary>
+        public Exception Error { get; set; }
+
         public ToolEventArgs(Tool tool)
         {
             Tool = tool;
@@ -53,11 +58,11 @@ namespace Lid57x_toolbox
                     }
                 }; 
                 // Runs on the thread that called RunWorkerAsync when that thread has a UI context.
-                // It is raised even when Start threw.
+                // It is raised even when Start threw, with what Start threw as its Error.
                 worker.RunWorkerCompleted += (s, e) =>
                     { 
                         if (ToolClosed != null)
-                            ToolClosed(this, new ToolEventArgs(tool));
+                            ToolClosed(this, new ToolEventArgs(tool) { Error = e.Error });
                     }; 
                 worker.RunWorkerAsync();
         }

@@ -14,7 +14,7 @@ namespace Lid57x_toolbox.Tests
             controller.ToolOpened += (s, e) => events.Add("opened " + e.Tool.ToolName);
             controller.ToolClosed += (s, e) =>
                 {
-                    events.Add("closed " + e.Tool.ToolName);
+                    events.Add("closed " + e.Tool.ToolName + (e.Error == null ? "" : ", failed"));
                     closed.Set();
                 };
 
@@ -31,9 +31,9 @@ namespace Lid57x_toolbox.Tests
         }
 
         [Fact]
-        public void MissingToolIsOnlyClosed()
+        public void MissingToolIsClosedAsFailed()
         {
-            Assert.Equal(new[] { "closed Tool" }, Run("/nonexistent/Tool.exe"));
+            Assert.Equal(new[] { "closed Tool, failed" }, Run("/nonexistent/Tool.exe"));
         }
     }
 }
