@@ -17,7 +17,7 @@ namespace Lid57x_toolbox.Resources
         /// Resource base name that BaseStrings reads from. Every key below is looked up in this
         /// set.
         /// </summary>
-        private const string StringsResx = "Lid57x_Toolbox.Resources.Strings";
+        private const string StringsResx = "Lid57x_toolbox.Resources.Strings";
 
         /// <summary>
         /// Each key must equal an entry name in the Strings resource file, as listed by the
